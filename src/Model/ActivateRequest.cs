@@ -1,0 +1,9 @@
+namespace DaltaTro.Infra.Security.Model
+{
+    /// <summary>
+    /// Request to activate an account.
+    /// </summary>
+    public class ActivateRequest
+    {
+    }
+}

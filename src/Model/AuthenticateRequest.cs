@@ -1,0 +1,9 @@
+namespace DaltaTro.Infra.Security.Model
+{
+    /// <summary>
+    /// Request to authenticate a user.
+    /// </summary>
+    public class AuthenticateRequest
+    {
+    }
+}

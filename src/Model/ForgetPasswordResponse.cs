@@ -1,0 +1,9 @@
+namespace DaltaTro.Infra.Security.Model
+{
+    /// <summary>
+    /// Response to a forgotten password request.
+    /// </summary>
+    public class ForgetPasswordResponse
+    {
+    }
+}

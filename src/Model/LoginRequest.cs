@@ -1,0 +1,9 @@
+namespace DaltaTro.Infra.Security.Model
+{
+    /// <summary>
+    /// Request to log in.
+    /// </summary>
+    public class LoginRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DaltaTro.Infra.Security.Model
+{
+    /// <summary>
+    /// Request to refresh a token.
+    /// </summary>
+    public class RefreshTokenRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DaltaTro.Infra.Security.Model
+{
+    /// <summary>
+    /// Response to a password reset.
+    /// </summary>
+    public class ResetPasswordResponse
+    {
+    }
+}

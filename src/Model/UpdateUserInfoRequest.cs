@@ -1,0 +1,9 @@
+namespace DaltaTro.Infra.Security.Model
+{
+    /// <summary>
+    /// Request to update a user's information.
+    /// </summary>
+    public class UpdateUserInfoRequest
+    {
+    }
+}
